@@ -105,7 +105,7 @@ namespace BradeVel.Drivers.BRATANO_SIO
 			// empty and the table untouched.
 			switch (strGroup)
 			{
-				case "guidsystemdevice":
+				case "guisystemdevice":
 					comboDevice.Items.Add("M");	// "M"内部リレー
 					// Keys in m_Tbl are numeric codes, not combo positions. M keeps code 0 in
 					// every group even where it is listed last.
