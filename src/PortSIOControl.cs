@@ -28,6 +28,7 @@ namespace BradeVel.Drivers.BRATANO_SIO
             ControlShow("udStation", IsVisible);
 
             Button bnDefault = (Button)ControlGet("bnDefault");
+            bnDefault.Click += new System.EventHandler(this.bnDefault_Click);
             Point bnDefaultPos;
 
             // Puts the button's bottom-right corner on the control's bottom-right corner, using
