@@ -23,8 +23,6 @@ namespace BradeVel.Drivers.BRATANO_SIO.Example
 		{
 			string strGroup = args.Length > 0 ? args[0] : "guiworddevice";
 			DriverApi api = new DriverApi();
-			MachineSIOControl machine = new MachineSIOControl();
-			PortSIOControl port = new PortSIOControl();
 			DeviceControl device = new DeviceControl();
 			device.Group = strGroup;
 			device.ControlInitialize(strGroup, 0, "");
@@ -32,7 +30,7 @@ namespace BradeVel.Drivers.BRATANO_SIO.Example
 			if (comboDevice.Items.Count > 0)
 				comboDevice.SelectedIndex = 0;
 
-			DriverControl[] pages = { machine, port, device };
+			DriverControl[] pages = { new MachineSIOControl(), new PortSIOControl(), device };
 			Form form = new Form();
 			form.Text = "BRATANO_SIO";
 			int x = 0;
