@@ -325,6 +325,7 @@ namespace BradeVel.Drivers.BRATANO_SIO
 					default:
 						break;
 				}
+				OptCtl.Dispose();
 			}
 		}
         /// <summary>
