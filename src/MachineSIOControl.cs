@@ -349,19 +349,19 @@ namespace BradeVel.Drivers.BRATANO_SIO
         /// Required designer variable.
         /// </summary>
         private System.ComponentModel.Container components = null;
-        private MachineSIOControl MachLanCtl = new MachineSIOControl();
+        private MachineSIOControl MachSIOCtl = new MachineSIOControl();
         string strmaxWord;
 
-        public OptionControl(MachineSIOControl MachLanCtl2)
+        public OptionControl(MachineSIOControl OwnerCtl)
         {
             //
             // Required for Windows Form Designer support
             //
             InitializeComponent();
-            MachLanCtl = MachLanCtl2;
+            MachSIOCtl = OwnerCtl;
             // This snapshot is taken before btnOption_Click loads the stored value into the
             // dialog, and it is the fallback for rejected input.
-            strmaxWord = MachLanCtl.m_numUDmaxWord.Text;
+            strmaxWord = MachSIOCtl.m_numUDmaxWord.Text;
         }
         /// <summary>
         /// Clean up any resources being used.
