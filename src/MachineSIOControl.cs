@@ -304,7 +304,7 @@ namespace BradeVel.Drivers.BRATANO_SIO
 			{
                 // The dialog starts from the stored value, not from this control's spin box text.
                 numUDmaxWd = (string)m_api[String.Format("[node],{0}", "maxWrdBlk")];
-                OptCtl.numUDmaxWord.Text = string.Format("{0:D}", numUDmaxWd);
+                OptCtl.numUDmaxWord.Text = numUDmaxWd;
 				OptCtl.ShowDialog();
 				switch(OptCtl.DialogResult)
 				{
@@ -349,7 +349,7 @@ namespace BradeVel.Drivers.BRATANO_SIO
         /// Required designer variable.
         /// </summary>
         private System.ComponentModel.Container components = null;
-        private MachineSIOControl MachSIOCtl = new MachineSIOControl();
+        private MachineSIOControl MachSIOCtl;
         string strmaxWord;
 
         public OptionControl(MachineSIOControl OwnerCtl)
@@ -553,7 +553,7 @@ namespace BradeVel.Drivers.BRATANO_SIO
                 MessageBox.Show( this,
 						string.Format("Cannot set due to setting range limitation.\r\nSetting Range: {0} - {1}",
 								  numUDmaxWord.Minimum, numUDmaxWord.Maximum),
-						string.Format("Setting Range Limitation"),
+						"Setting Range Limitation",
                         MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 // This reverts to the owner's spin box text captured when the dialog was built,
                 // not to the stored value loaded into the dialog afterwards.
