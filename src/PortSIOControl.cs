@@ -22,20 +22,17 @@ namespace BradeVel.Drivers.BRATANO_SIO
             InitializeComponent();
     		
             // Optional customization:
-            bool IsVisible = false;
             // Hides the station label and up-down box, which this device does not use.
-            ControlShow("lbStation", IsVisible);
-            ControlShow("udStation", IsVisible);
+            ControlShow("lbStation", false);
+            ControlShow("udStation", false);
 
             Button bnDefault = (Button)ControlGet("bnDefault");
             bnDefault.Click += new System.EventHandler(this.bnDefault_Click);
-            Point bnDefaultPos;
 
             // Puts the button's bottom-right corner on the control's bottom-right corner, using
             // the size at construction; later resizes do not move it. A 400x300 control with a
             // 75x23 button gives (325, 277).
-            bnDefaultPos = new Point(this.Size.Width - bnDefault.Size.Width, this.Size.Height - bnDefault.Size.Height);
-            bnDefault.Location = bnDefaultPos;
+            bnDefault.Location = new Point(this.Size.Width - bnDefault.Size.Width, this.Size.Height - bnDefault.Size.Height);
         }
 
         /// <summary>
